@@ -1,5 +1,6 @@
 using Telnoto.OriginCert.Print.utils;
 using System.Windows.Forms;
+using MainForm = Telnoto.OriginCert.PrintCert.Frm_Main;
 
 namespace Telnoto.OriginCert.Print
 {

@@ -11,6 +11,11 @@ namespace Telnoto.OriginCert.PrintCert
         private TabControl tabControl1;
         private UC_Main uC_Main;
 
+        /// <summary>
+        /// 首先查询的证书编号
+        /// </summary>
+        public string CertNo { get; set; }
+
         public Frm_Main()
         {
             InitializeComponent();            
@@ -29,6 +34,7 @@ namespace Telnoto.OriginCert.PrintCert
             // fill the whole client area, so visibility alone decides which one is seen.
             this.uC_Main.Visible = false;
             this.uC_Main.Dock = DockStyle.Fill;
+            this.uC_Main.CertNo = CertNo;
             this.Controls.Add(this.uC_Main);
 
             //登录窗体

@@ -9,7 +9,7 @@ using System.Security.AccessControl ;
 namespace NtOCPrinter.Installer.Component
 {
     [RunInstaller(true)]
-    public class NtOcPrintInstaller : Installer
+    public class NtOcPrintInstaller : System.Configuration.Install.Installer
     {
         string protocolName = "NtOCPrinter";
         private IContainer components = null;

@@ -21,6 +21,7 @@ namespace Telnoto.OriginCert.PrintCert.UC
             this.btn_PrintOriginal = new System.Windows.Forms.Button();
             this.btn_DownloadCopy = new System.Windows.Forms.Button();
             this.btn_PrintAll = new System.Windows.Forms.Button();
+            this.btn_Logout = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label7 = new System.Windows.Forms.Label();
             this.cb_ArchiveFlag = new System.Windows.Forms.ComboBox();
@@ -65,6 +66,7 @@ namespace Telnoto.OriginCert.PrintCert.UC
             this.groupBox2.Controls.Add(this.btn_PrintOriginal);
             this.groupBox2.Controls.Add(this.btn_DownloadCopy);
             this.groupBox2.Controls.Add(this.btn_PrintAll);
+            this.groupBox2.Controls.Add(this.btn_Logout);
             this.groupBox2.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupBox2.Location = new System.Drawing.Point(0, 112);
             this.groupBox2.Name = "groupBox2";
@@ -112,6 +114,16 @@ namespace Telnoto.OriginCert.PrintCert.UC
             this.btn_PrintAll.UseVisualStyleBackColor = true;
             this.btn_PrintAll.Visible = false;
             this.btn_PrintAll.Click += new System.EventHandler(this.btn_PrintAll_Click);
+            // 
+            // btn_Logout
+            // 
+            this.btn_Logout.Location = new System.Drawing.Point(440, 20);
+            this.btn_Logout.Name = "btn_Logout";
+            this.btn_Logout.Size = new System.Drawing.Size(96, 23);
+            this.btn_Logout.TabIndex = 15;
+            this.btn_Logout.Text = "退出登录";
+            this.btn_Logout.UseVisualStyleBackColor = true;
+            this.btn_Logout.Click += new System.EventHandler(this.btn_Logout_Click);
             // 
             // groupBox1
             // 
@@ -325,6 +337,7 @@ namespace Telnoto.OriginCert.PrintCert.UC
         private System.Windows.Forms.Button btn_PrintOriginal;
         private System.Windows.Forms.Button btn_DownloadCopy;
         private System.Windows.Forms.Button btn_PrintAll;
+        private System.Windows.Forms.Button btn_Logout;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.ComboBox cb_ArchiveFlag;

@@ -22,6 +22,11 @@ namespace Telnoto.OriginCert.PrintCert.UC
 
         List<Certificate> certList;
 
+        /// <summary>
+        /// 首先查询的证书编号
+        /// </summary>
+        public string CertNo { get; set; }
+
         private BackgroundWorker worker;
 
         System.Drawing.Printing.PrintDocument docToPrint = new System.Drawing.Printing.PrintDocument();
@@ -39,6 +44,7 @@ namespace Telnoto.OriginCert.PrintCert.UC
             // Skipping this in the designer keeps the service from being called at design time.
             if (!DesignMode)
             {
+                txtBox_CertNo.Text = CertNo;
                 InitControls();
                 btn_Query_Click(null, null);
             }
