@@ -221,7 +221,7 @@ namespace SwServer
 
         static string CertPdf(Cert c, string kind)
         {
-            return Pdf("CERTIFICATE OF ORIGIN (" + kind + ")", "Certificate No: " + c.CertNo, "Type: " + c.CertType,
+            return Pdf("CERTIFICATE OF ORIGIN - " + kind, "Certificate No: " + c.CertNo, "Type: " + c.CertType,
                 "Invoice No: " + c.InvNo, "Exporter: " + c.Exporter, "Applicant: " + c.AplRegNo, "CIQ Reg No: " + c.CiqRegNo,
                 "Issued: " + c.AudDate.ToString("yyyy-MM-dd"));
         }

@@ -24,5 +24,13 @@ namespace Telnoto.OriginCert.PrintCert.Classes
                 return this.codeValue + "[" + this.codeName + "]";
             }
         }
+
+        /// <summary>
+        /// 绑定到下拉列表时，选中项的文本即显示值
+        /// </summary>
+        public override string ToString()
+        {
+            return DisplayValue;
+        }
     }
 }

@@ -29,7 +29,7 @@ namespace Telnoto.OriginCert.PrintCert.Helper
         /// </summary>
         /// <param name="pdfFiles">PDF文件</param>
         /// <param name="printGm">true：用 GmPrinterName 打印（副本及一般原产地证书），false：用 PrinterName 打印</param>
-        public void PrintAndDeletePdfFiles(List<string> pdfFiles, bool printGm, int timeoutMilliseconds = 60 * 1000)
+        public void PrintAndDeletePdfFiles(List<string> pdfFiles, bool printGm)
         {
             string printerName = ConfigurationManager.AppSettings[printGm ? "GmPrinterName" : "PrinterName"];
             string printProgram = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["PrintProgram"]);
@@ -43,7 +43,7 @@ namespace Telnoto.OriginCert.PrintCert.Helper
                     using (Process p = Process.Start(info))
                     {
                         //如果超时，关闭进程
-                        if (!p.WaitForExit(timeoutMilliseconds))
+                        if (!p.WaitForExit(60 * 1000))
                         {
                             p.Kill();
                         }
