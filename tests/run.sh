@@ -9,6 +9,6 @@ rm -rf build/printed
 mono build/SwServer.exe "$PORT" > build/swserver.log 2>&1 &
 SERVER=$!
 trap 'kill $SERVER' EXIT
-until grep -q listening build/swserver.log; do kill -0 $SERVER; sleep 0.2; done
+until grep -q listening build/swserver.log; do kill -0 $SERVER 2>/dev/null || { cat build/swserver.log; exit 1; }; sleep 0.2; done
 PACKAGES=$(dotnet nuget locals global-packages -l | sed "s/^global-packages: //")
 MONO_IOMAP=all xvfb-run -a mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" build/NtOCPrinter.Tests.dll -noshadow
