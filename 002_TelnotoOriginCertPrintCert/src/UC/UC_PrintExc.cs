@@ -33,13 +33,6 @@ namespace Telnoto.OriginCert.PrintCert.UC
         private void InitDataGridView()
         {
             dataGridView1.AutoGenerateColumns = false;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dataGridView1.MultiSelect = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.RowHeadersVisible = false;
-
             AddColumn("CertNo", "证书号");
             AddColumn("InvNo", "发票号");
             AddColumn("Exporter", "出口商");
