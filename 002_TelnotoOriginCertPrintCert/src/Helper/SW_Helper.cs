@@ -40,15 +40,15 @@ namespace Telnoto.OriginCert.PrintCert.Helper
         }
 
         /// <summary>
-        /// 成功（code 为 200）时返回数据，否则以服务端消息抛出异常
+        /// 成功（code 为 200）时返回该响应，否则以服务端消息抛出异常
         /// </summary>
-        private static T Data<T>(SW_Response<T> response)
+        private static T Checked<T>(T response) where T : ResponseRoot
         {
             if (response.Code != "200")
             {
                 throw new Exception(response.Msg);
             }
-            return response.Data;
+            return response;
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace Telnoto.OriginCert.PrintCert.Helper
         /// </summary>
         public Image GetValidCodeImage()
         {
-            byte[] png = Convert.FromBase64String(Data(Get<SW_Response<string>>("validCode")));
+            byte[] png = Convert.FromBase64String(Checked(Get<SW_Response<string>>("validCode")).Data);
             return Image.FromStream(new MemoryStream(png));
         }
 
@@ -67,7 +67,7 @@ namespace Telnoto.OriginCert.PrintCert.Helper
         {
             try
             {
-                WebRequestUtils.AccessToken = Data(Post<SW_Response<string>>("login", new { account, password, validCode }));
+                WebRequestUtils.AccessToken = Checked(Post<SW_Response<string>>("login", new { account, password, validCode })).Data;
                 return true;
             }
             catch (Exception ex)
@@ -82,7 +82,7 @@ namespace Telnoto.OriginCert.PrintCert.Helper
         /// </summary>
         public string GetSwUserInfo()
         {
-            return Data(Get<SW_Response<string>>("userInfo"));
+            return Checked(Get<SW_Response<string>>("userInfo")).Data;
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Telnoto.OriginCert.PrintCert.Helper
             List<byte[]> pdfs = new List<byte[]>();
             try
             {
-                foreach (string pdf in Data(Post<SW_Response<List<string>>>("printCert", req)))
+                foreach (string pdf in Checked(Post<SW_Response<List<string>>>("printCert", req)).Data)
                 {
                     pdfs.Add(Convert.FromBase64String(pdf));
                 }
@@ -165,7 +165,7 @@ namespace Telnoto.OriginCert.PrintCert.Helper
         /// </summary>
         public List<BaseCode> GetBaseCodesByKeyWords(Enum_BaseCode type, string keyWord)
         {
-            return Data(Get<SW_Response<List<BaseCode>>>("baseCodes", "&type=" + (int)type + "&keyWord=" + HttpUtility.UrlEncode(keyWord ?? "")));
+            return Checked(Get<SW_Response<List<BaseCode>>>("baseCodes", "&type=" + (int)type + "&keyWord=" + HttpUtility.UrlEncode(keyWord ?? ""))).Data;
         }
 
         /// <summary>
@@ -173,12 +173,7 @@ namespace Telnoto.OriginCert.PrintCert.Helper
         /// </summary>
         public List<InquiryWebAttachOrder> GetInquiryWebAttachList(string strID)
         {
-            GetInquiryWebAttachList_Response response = Get<GetInquiryWebAttachList_Response>("inquiryAttachList", "&strID=" + HttpUtility.UrlEncode(strID));
-            if (response.Code != "200")
-            {
-                throw new Exception(response.Msg);
-            }
-            return response.data;
+            return Checked(Get<GetInquiryWebAttachList_Response>("inquiryAttachList", "&strID=" + HttpUtility.UrlEncode(strID))).data;
         }
 
         /// <summary>
@@ -186,7 +181,7 @@ namespace Telnoto.OriginCert.PrintCert.Helper
         /// </summary>
         public byte[] DownloadInquiryAttach(string affixAddress, string affixType, string affixName, string affixId)
         {
-            return Convert.FromBase64String(Data(Post<SW_Response<string>>("downloadInquiryAttach", new { affixAddress, affixType, affixName, affixId })));
+            return Convert.FromBase64String(Checked(Post<SW_Response<string>>("downloadInquiryAttach", new { affixAddress, affixType, affixName, affixId })).Data);
         }
 
         /// <summary>
