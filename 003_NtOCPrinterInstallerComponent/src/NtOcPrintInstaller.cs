@@ -57,7 +57,7 @@ namespace NtOCPrinter.Installer.Component
             DirectoryInfo dInfo = new DirectoryInfo(dirPath);
             DirectorySecurity dSecurity = dInfo.GetAccessControl(System.Security.AccessControl.AccessControlSections.All);  //获取当前文件夹控制权
             InheritanceFlags inherits = InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit;
-            FileSystemAccessRule fileSytemAccessControll = new FileSystemAccessRule("Users", FileSystemRights.FullControl, inherits, PropagationFlags.None, AccessControlType.Allow); //设置权限控制
+            FileSystemAccessRule fileSytemAccessControll = new FileSystemAccessRule("Users", FileSystemRights.ReadAndExecute, inherits, PropagationFlags.None, AccessControlType.Allow); //设置权限控制
             bool isModified = false;
             dSecurity.ModifyAccessRule(AccessControlModification.Add, fileSytemAccessControll, out isModified);   //添加控制权   
             dInfo.SetAccessControl(dSecurity);   //修改文件夹控制权  
