@@ -24,9 +24,9 @@ namespace NtOCPrinter.Tests
                 form.Show();
 
                 combo.Text = "6109";
-                StandIn.Call(combo, "comboBox1_TextUpdate", combo, EventArgs.Empty);
+                StandIn.Call(combo, "ComboBox_Search_TextUpdate", combo, EventArgs.Empty);
                 Assert.Equal(new[] { "6109100010[棉制针织T恤衫]" }, combo.Items.Cast<string>());
-                StandIn.Call(combo, "comboBox1_KeyDown", combo, new KeyEventArgs(Keys.Return));
+                StandIn.Call(combo, "ComboBox_Search_KeyDown", combo, new KeyEventArgs(Keys.Return));
                 Assert.Equal("6109100010", selected);
             }
         }

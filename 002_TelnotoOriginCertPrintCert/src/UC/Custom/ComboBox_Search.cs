@@ -64,8 +64,8 @@ namespace Telnoto.OriginCert.PrintCert.UC.Custom
         public ComboBox_Search()
             : base()
         {
-            this.TextUpdate += new System.EventHandler(comboBox1_TextUpdate);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox1_KeyDown);
+            this.TextUpdate += new System.EventHandler(ComboBox_Search_TextUpdate);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ComboBox_Search_KeyDown);
             this.SelectedIndexChanged += new System.EventHandler(ComboBox_Search_SelectedIndexChanged);
         }
 
@@ -100,7 +100,7 @@ namespace Telnoto.OriginCert.PrintCert.UC.Custom
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void comboBox1_TextUpdate(object sender, EventArgs e)
+        private void ComboBox_Search_TextUpdate(object sender, EventArgs e)
         {
             System.Windows.Forms.ComboBox cmb = sender as System.Windows.Forms.ComboBox;
             
@@ -185,7 +185,7 @@ namespace Telnoto.OriginCert.PrintCert.UC.Custom
         /// </summary>
         /// <param name="sender">object</param>
         /// <param name="e">EventArgs</param>
-        private void comboBox1_KeyDown(object sender, KeyEventArgs e)
+        private void ComboBox_Search_KeyDown(object sender, KeyEventArgs e)
         {
 
             System.Windows.Forms.ComboBox cmb = sender as System.Windows.Forms.ComboBox;

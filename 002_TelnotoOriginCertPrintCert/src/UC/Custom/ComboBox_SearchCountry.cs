@@ -37,9 +37,9 @@ namespace Telnoto.OriginCert.PrintCert.UC.Custom
         #region 构造方法
         public ComboBox_SearchCountry()
         {
-            TextUpdate += comboBox1_TextUpdate;
-            KeyDown += comboBox1_KeyDown;
-            SelectedIndexChanged += ComboBox_Search_SelectedIndexChanged;
+            TextUpdate += ComboBox_SearchCountry_TextUpdate;
+            KeyDown += ComboBox_SearchCountry_KeyDown;
+            SelectedIndexChanged += ComboBox_SearchCountry_SelectedIndexChanged;
         }
         #endregion
         #region 事件方法
@@ -48,7 +48,7 @@ namespace Telnoto.OriginCert.PrintCert.UC.Custom
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ComboBox_Search_SelectedIndexChanged(object sender, EventArgs e)
+        private void ComboBox_SearchCountry_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -71,7 +71,7 @@ namespace Telnoto.OriginCert.PrintCert.UC.Custom
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void comboBox1_TextUpdate(object sender, EventArgs e)
+        private void ComboBox_SearchCountry_TextUpdate(object sender, EventArgs e)
         {
             ComboBox comboBox = sender as ComboBox;
             try
@@ -122,7 +122,7 @@ namespace Telnoto.OriginCert.PrintCert.UC.Custom
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void comboBox1_KeyDown(object sender, KeyEventArgs e)
+        private void ComboBox_SearchCountry_KeyDown(object sender, KeyEventArgs e)
         {
             ComboBox comboBox = sender as ComboBox;
             if (e.KeyCode == Keys.Return && comboBox.Items.Count > 0)

@@ -118,12 +118,12 @@ namespace Telnoto.OriginCert.PrintCert.UC.SurveyInteraction
         {
             try
             {
-                List<InquiryWebAttachOrder> wwgasList = SW_Helper.Default.GetInquiryWebAttachList(_strID);
+                List<InquiryWebAttachOrder> attachList = SW_Helper.Default.GetInquiryWebAttachList(_strID);
                 // A null list leaves the previous DataSource in place rather than clearing the
                 // grid.
-                if(wwgasList!=null)
+                if(attachList!=null)
                 {
-                    dataGridView1.DataSource = wwgasList;
+                    dataGridView1.DataSource = attachList;
                 }
             }
             catch(Exception ex)
@@ -272,10 +272,10 @@ namespace Telnoto.OriginCert.PrintCert.UC.SurveyInteraction
                         {
                             // This reloads by the inquiry ID, just as LoadData does, and replaces
                             // the DataSource so the deleted row disappears.
-                            List<InquiryWebAttachOrder> wwgasList = SW_Helper.Default.GetInquiryWebAttachList(_strID);
-                            if (wwgasList != null)
+                            List<InquiryWebAttachOrder> attachList = SW_Helper.Default.GetInquiryWebAttachList(_strID);
+                            if (attachList != null)
                             {
-                                dataGridView1.DataSource = wwgasList;
+                                dataGridView1.DataSource = attachList;
                             }
                         }
                         break;
