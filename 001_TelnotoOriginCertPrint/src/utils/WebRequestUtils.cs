@@ -96,7 +96,7 @@ namespace Telnoto.OriginCert.Print.utils
                 {
                     continue;
                 }
-                System.Net.Cookie cookie = new System.Net.Cookie(oneItemArr[0].Trim().ToString(), oneItemArr[1].Trim().ToString());
+                System.Net.Cookie cookie = new System.Net.Cookie(oneItemArr[0].Trim(), oneItemArr[1].Trim());
                 cookie.Domain = "www.google.com ";
                 cc.Add(cookie);
             }

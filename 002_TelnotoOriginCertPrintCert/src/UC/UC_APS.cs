@@ -218,7 +218,6 @@ namespace Telnoto.OriginCert.PrintCert.UC
                     string ciqRegNo = row.Cells["CiqRegNo"].Value.ToString();
                     string aplRegNo = row.Cells["AplRegNo"].Value.ToString();
                     string certType = row.Cells["CertType"].Value.ToString();
-                    string printerName = "";
                     // The print type is 1 for the original, 2 for the copy and 3 for both,
                     // matching the three button handlers.
                     PrintRequest req = new PrintRequest { CertNo = certNo, CiqRegNo = ciqRegNo, AplRegNo = aplRegNo, PrintType = printType.ToString(), PrinterType = "Doro" };
@@ -246,7 +245,7 @@ namespace Telnoto.OriginCert.PrintCert.UC
                         }
 
                         //打印文件
-                        bool printGm = (printType == 2 || (certType.Equals("C"))) ? true : false;
+                        bool printGm = printType == 2 || certType.Equals("C");
                         CommonPrintHelper.Instance.PrintAndDeletePdfFiles(pdfFiles, printGm);
 
                         //刷新列表

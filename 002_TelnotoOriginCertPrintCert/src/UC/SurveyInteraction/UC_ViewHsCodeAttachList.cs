@@ -244,10 +244,9 @@ namespace Telnoto.OriginCert.PrintCert.UC.SurveyInteraction
         {
             try
             {
-                int rowIndex = e.RowIndex;
                 // A click on the header row gives RowIndex -1, so this indexer throws and the
                 // catch below only writes the exception to the console.
-                DataGridViewRow dr = dataGridView1.Rows[rowIndex];
+                DataGridViewRow dr = dataGridView1.Rows[e.RowIndex];
                 InquiryWebAttachOrder attachOrder = dr.DataBoundItem as InquiryWebAttachOrder;
                 // Buttons are told apart by column Name. Mode 1 never adds btnDelete, so the
                 // delete branch is reached only in mode 2. Clicks on the aplNo link or the text
