@@ -4,7 +4,7 @@
 set -e
 cd "$(dirname "$0")/.."
 dotnet build NtOCPrinter.slnx
-PORT=$(grep -o 'SwServerUrl" value="http://127.0.0.1:[0-9]*' 001_TelnotoOriginCertPrint/App.config | grep -o '[0-9]*$')
+PORT=$(grep -o 'SwServerUrl" value="http://127.0.0.1:[0-9]*' Telnoto.OriginCert.Print/App.config | grep -o '[0-9]*$')
 rm -rf build/printed
 mono build/SwServer.exe "$PORT" > build/swserver.log 2>&1 &
 SERVER=$!
